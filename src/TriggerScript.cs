@@ -2,6 +2,11 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class TriggerScript : MonoBehaviour {
+	public GameObject magicCube;
+	public string message;
+	public KeyCode keyPopup;
+	public Rect coordinates;
+	private bool isGUIOn;
 	
 	public TriggerScript ()
 	{
