@@ -14,5 +14,7 @@ class Example {
 		}
 		trigger.OnTriggerExit ();
 		trigger.OnGUI ();
+		trigger.Update ();
+		trigger.OnGUI ();
 	}
 }

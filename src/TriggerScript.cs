@@ -7,6 +7,7 @@ public partial class TriggerScript : MonoBehaviour {
 	public KeyCode keyPopup;
 	public Rect coordinates;
 	private bool isGUIOn;
+	private bool isInside;
 	
 	public TriggerScript ()
 	{
@@ -17,7 +18,7 @@ public partial class TriggerScript : MonoBehaviour {
 	public virtual void  Update (){
 		// Toggling keeps the label and the object in step: both follow isGUIOn, so a press while
 		// inside the zone hides them until the next enter.
-		if (Input.GetKeyDown(keyPopup))
+		if (this.isInside && Input.GetKeyDown(keyPopup))
 		{
 			this.isGUIOn = !this.isGUIOn;
 			magicCube.SetActive( this.isGUIOn);
@@ -38,11 +39,13 @@ public partial class TriggerScript : MonoBehaviour {
 	public virtual void  OnTriggerEnter (){
 		this.magicCube.SetActive( true);
 		this.isGUIOn = true;
+		this.isInside = true;
 	}
 
 	public virtual void  OnTriggerExit (){
 		this.magicCube.SetActive( false);
 		this.isGUIOn = false;
+		this.isInside = false;
 	}
 
 	public virtual void  Main (){
